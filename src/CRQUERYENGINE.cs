@@ -1,0 +1,72 @@
+namespace CRQUERYENGINE
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// ComVisible(false) keeps these handler delegates out of COM exports; they exist only for
+    /// managed event subscription.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_ClosedEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEEventStatusEnum status);
+
+    /// <summary>
+    /// Raised after the rowset has moved; the same move kind seen in the preceding WillMove arrives
+    /// here with the outcome in status.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_MoveCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEMoveTypeEnum moveType, [In] QEEventStatusEnum status);
+
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_OpenCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEEventStatusEnum status);
+
+    /// <summary>
+    /// Progress is reported against maxProgress; the pair carries no other scale, so a percentage
+    /// is Progress * 100 / maxProgress (for example 25 of 200 gives 12).
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_OpenProgressEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] int Progress, [In] int maxProgress, [In] QEEventStatusEnum status);
+
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_WillCloseEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset);
+
+    /// <summary>
+    /// pUseDefault is an out parameter, so a handler must assign it before returning; the value is
+    /// passed back to the engine.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_WillMoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEMoveTypeEnum moveType, out bool pUseDefault);
+
+    [ComVisible(false)]
+    public delegate void _IQERowsetEvents_WillOpenEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In, MarshalAs(UnmanagedType.Interface)] QEQueryInfo pQueryInfo);
+
+    /// <summary>
+    /// Declared as IUnknown-based, so calls go through the vtable in declaration order; reordering
+    /// these methods changes which native slot each one calls.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("210D37FB-32A9-11D4-AAA2-00902741F1FC")]
+    public interface _IQETableEvents
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void TableChanged([In, MarshalAs(UnmanagedType.Interface)] QETable pTable, [In] QEChangeTypeEnum changeType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FieldChanged([In, MarshalAs(UnmanagedType.Interface)] IQEField pField, [In] QEChangeTypeEnum changeType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ParameterChanged([In, MarshalAs(UnmanagedType.Interface)] QEParameter pParameter, [In] QEChangeTypeEnum changeType);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void IndexChanged([In, MarshalAs(UnmanagedType.Interface)] QEIndex pIndex, [In] QEChangeTypeEnum changeType);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IQETableEvents_FieldChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IQEField pField, [In] QEChangeTypeEnum changeType);
+
+    [ComVisible(false)]
+    public delegate void _IQETableEvents_IndexChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] QEIndex pIndex, [In] QEChangeTypeEnum changeType);
+
+    [ComVisible(false)]
+    public delegate void _IQETableEvents_ParameterChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] QEParameter pParameter, [In] QEChangeTypeEnum changeType);
+
+    [ComVisible(false)]
+    public delegate void _IQETableEvents_TableChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] QETable pTable, [In] QEChangeTypeEnum changeType);
+}
