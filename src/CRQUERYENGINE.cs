@@ -58,6 +58,19 @@ namespace CRQUERYENGINE
         void IndexChanged([In, MarshalAs(UnmanagedType.Interface)] QEIndex pIndex, [In] QEChangeTypeEnum changeType);
     }
 
+    /// <summary>
+    /// The events of _IQETableEvents; adding a handler to one of them creates the provider named
+    /// here for the COM object.
+    /// </summary>
+    [ComEventInterface(typeof(_IQETableEvents), typeof(_IQETableEvents_EventProvider)), ComVisible(false)]
+    public interface _IQETableEvents_Event
+    {
+        event _IQETableEvents_TableChangedEventHandler TableChanged;
+        event _IQETableEvents_FieldChangedEventHandler FieldChanged;
+        event _IQETableEvents_ParameterChangedEventHandler ParameterChanged;
+        event _IQETableEvents_IndexChangedEventHandler IndexChanged;
+    }
+
     [ComVisible(false)]
     public delegate void _IQETableEvents_FieldChangedEventHandler([In, MarshalAs(UnmanagedType.Interface)] IQEField pField, [In] QEChangeTypeEnum changeType);
 

@@ -335,6 +335,14 @@ namespace CRQUERYENGINE
         [System.Runtime.InteropServices.DispIdAttribute(36)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool CheckForChanges([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEFields usedFields);
+
+        public virtual extern event _IQEConnectionEvents_WillConnectEventHandler WillConnect;
+
+        public virtual extern event _IQEConnectionEvents_ConnectCompleteEventHandler ConnectComplete;
+
+        public virtual extern event _IQEConnectionEvents_WillDisconnectEventHandler WillDisconnect;
+
+        public virtual extern event _IQEConnectionEvents_DisconnectedEventHandler Disconnected;
     }
     
     /// <summary>

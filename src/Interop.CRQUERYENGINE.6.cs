@@ -217,6 +217,20 @@ namespace CRQUERYENGINE
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void AttachChildRowset([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] QERowset pRowset, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] QELinkNode pLinkNode);
+
+		public virtual extern event _IQERowsetEvents_WillOpenEventHandler WillOpen;
+
+		public virtual extern event _IQERowsetEvents_OpenProgressEventHandler OpenProgress;
+
+		public virtual extern event _IQERowsetEvents_OpenCompleteEventHandler OpenComplete;
+
+		public virtual extern event _IQERowsetEvents_WillCloseEventHandler WillClose;
+
+		public virtual extern event _IQERowsetEvents_ClosedEventHandler Closed;
+
+		public virtual extern event _IQERowsetEvents_WillMoveEventHandler WillMove;
+
+		public virtual extern event _IQERowsetEvents_MoveCompleteEventHandler MoveComplete;
 	}
 
 	/// <summary>
@@ -240,6 +254,8 @@ namespace CRQUERYENGINE
 		[global::System.Runtime.InteropServices.DispId(4)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern bool get_IsCurrentValueNull();
+
+		public virtual extern event _IQERowsetColumnEvents_FetchValueEventHandler FetchValue;
 	}
 
 	[global::System.Runtime.InteropServices.Guid("A8F1A4A7-6523-4919-99FB-E4EA616CC26B")]

@@ -238,6 +238,15 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQETableEvents_TableChangedEventHandler _IQETableEvents_Event.TableChanged {
+            add {
+                this.add_TableChanged(value);
+            }
+            remove {
+                this.remove_TableChanged(value);
+            }
+        }
+        
         /// <summary>
         ///Adds a new aevent handler for FieldChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
@@ -310,6 +319,15 @@ namespace CRQUERYENGINE {
             }
             finally {
                 System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        event _IQETableEvents_FieldChangedEventHandler _IQETableEvents_Event.FieldChanged {
+            add {
+                this.add_FieldChanged(value);
+            }
+            remove {
+                this.remove_FieldChanged(value);
             }
         }
         
@@ -387,6 +405,15 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQETableEvents_ParameterChangedEventHandler _IQETableEvents_Event.ParameterChanged {
+            add {
+                this.add_ParameterChanged(value);
+            }
+            remove {
+                this.remove_ParameterChanged(value);
+            }
+        }
+        
         /// <summary>
         ///Adds a new aevent handler for IndexChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
@@ -457,6 +484,15 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQETableEvents_IndexChangedEventHandler _IQETableEvents_Event.IndexChanged {
+            add {
+                this.add_IndexChanged(value);
+            }
+            remove {
+                this.remove_IndexChanged(value);
+            }
+        }
+        
         /// <summary>
         /// Casts the given object to IConnectionPointContainer; an object that does not support it
         /// makes this cast throw InvalidCastException here. No connection is made until the first
@@ -464,6 +500,27 @@ namespace CRQUERYENGINE {
         /// </summary>
         public _IQETableEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point, leaving the provider in
+        /// the unconnected state Init starts from. Dispose calls it.
+        /// </summary>
+        void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IQETableEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         public void Dispose() {
@@ -674,6 +731,15 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQEConnectionEvents_WillConnectEventHandler _IQEConnectionEvents_Event.WillConnect {
+            add {
+                this.add_WillConnect(value);
+            }
+            remove {
+                this.remove_WillConnect(value);
+            }
+        }
+        
         /// <summary>
         ///Adds a new aevent handler for ConnectComplete.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
@@ -743,6 +809,15 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQEConnectionEvents_ConnectCompleteEventHandler _IQEConnectionEvents_Event.ConnectComplete {
+            add {
+                this.add_ConnectComplete(value);
+            }
+            remove {
+                this.remove_ConnectComplete(value);
+            }
+        }
+        
         /// <summary>
         ///Adds a new aevent handler for WillDisconnect.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
@@ -805,6 +880,15 @@ namespace CRQUERYENGINE {
             }
             finally {
                 System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        event _IQEConnectionEvents_WillDisconnectEventHandler _IQEConnectionEvents_Event.WillDisconnect {
+            add {
+                this.add_WillDisconnect(value);
+            }
+            remove {
+                this.remove_WillDisconnect(value);
             }
         }
         
@@ -875,11 +959,41 @@ namespace CRQUERYENGINE {
             }
         }
         
+        event _IQEConnectionEvents_DisconnectedEventHandler _IQEConnectionEvents_Event.Disconnected {
+            add {
+                this.add_Disconnected(value);
+            }
+            remove {
+                this.remove_Disconnected(value);
+            }
+        }
+        
         /// <summary>
         /// The container is cast once here; every later Init call reuses it.
         /// </summary>
         public _IQEConnectionEvents_EventProvider(object container) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point, leaving the provider in
+        /// the unconnected state Init starts from. Dispose calls it.
+        /// </summary>
+        void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IQEConnectionEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         public void Dispose() {

@@ -116,5 +116,13 @@ namespace CRQUERYENGINE {
         [TypeLibFuncAttribute(((short)(64)))]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern QERowset get_RowsetWithBindingInfoEx([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object vClientInfo, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object parameterValueInfo, [InAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute(false)] bool isFromQueryOrUniverse);
+        
+        public virtual extern event _IQETableEvents_TableChangedEventHandler TableChanged;
+        
+        public virtual extern event _IQETableEvents_FieldChangedEventHandler FieldChanged;
+        
+        public virtual extern event _IQETableEvents_ParameterChangedEventHandler ParameterChanged;
+        
+        public virtual extern event _IQETableEvents_IndexChangedEventHandler IndexChanged;
     }
 }

@@ -16,7 +16,7 @@ namespace CRQUERYENGINE {
         /// Raised before connecting; the handler answers through pUseDefault.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void WillConnect([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QEConnection pConnection, out bool pUseDefault);
+        void WillConnect([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QEConnection pConnection, ref bool pUseDefault);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void ConnectComplete([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QEConnection pConnection, [InAttribute()] QEEventStatusEnum status);
@@ -29,6 +29,23 @@ namespace CRQUERYENGINE {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void Disconnected([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QEConnection pConnection, [InAttribute()] QEEventStatusEnum status);
+    }
+    
+    /// <summary>
+    /// The events of _IQEConnectionEvents; adding a handler to one of them creates the provider
+    /// named here for the COM object.
+    /// </summary>
+    [ComEventInterfaceAttribute(typeof(_IQEConnectionEvents), typeof(_IQEConnectionEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IQEConnectionEvents_Event {
+        
+        event _IQEConnectionEvents_WillConnectEventHandler WillConnect;
+        
+        event _IQEConnectionEvents_ConnectCompleteEventHandler ConnectComplete;
+        
+        event _IQEConnectionEvents_WillDisconnectEventHandler WillDisconnect;
+        
+        event _IQEConnectionEvents_DisconnectedEventHandler Disconnected;
     }
     
     /// <summary>

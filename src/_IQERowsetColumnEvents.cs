@@ -18,6 +18,17 @@ namespace CRQUERYENGINE {
         void FetchValue([InAttribute()] [MarshalAs(UnmanagedType.Interface)] IQEField pField, [InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.Struct)] ref object pValue);
     }
     
+    /// <summary>
+    /// The event of _IQERowsetColumnEvents; adding a handler creates the provider named here for
+    /// the COM object.
+    /// </summary>
+    [ComEventInterfaceAttribute(typeof(_IQERowsetColumnEvents), typeof(_IQERowsetColumnEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IQERowsetColumnEvents_Event {
+        
+        event _IQERowsetColumnEvents_FetchValueEventHandler FetchValue;
+    }
+    
     [ComVisible(false)]
     public delegate void _IQERowsetColumnEvents_FetchValueEventHandler([InAttribute()] [MarshalAs(UnmanagedType.Interface)] IQEField pField, [InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.Struct)] ref object pValue);
 }

@@ -35,12 +35,35 @@ namespace CRQUERYENGINE {
         /// Raised before a move; the handler answers through pUseDefault.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void WillMove([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [InAttribute()] QEMoveTypeEnum moveType, out bool pUseDefault);
+        void WillMove([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [InAttribute()] QEMoveTypeEnum moveType, ref bool pUseDefault);
         
         /// <summary>
         /// Status reports how the move of the given moveType ended.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         void MoveComplete([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [InAttribute()] QEMoveTypeEnum moveType, [InAttribute()] QEEventStatusEnum status);
+    }
+    
+    /// <summary>
+    /// The events of _IQERowsetEvents; adding a handler to one of them creates the provider named
+    /// here for the COM object.
+    /// </summary>
+    [ComEventInterfaceAttribute(typeof(_IQERowsetEvents), typeof(_IQERowsetEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _IQERowsetEvents_Event {
+        
+        event _IQERowsetEvents_WillOpenEventHandler WillOpen;
+        
+        event _IQERowsetEvents_OpenProgressEventHandler OpenProgress;
+        
+        event _IQERowsetEvents_OpenCompleteEventHandler OpenComplete;
+        
+        event _IQERowsetEvents_WillCloseEventHandler WillClose;
+        
+        event _IQERowsetEvents_ClosedEventHandler Closed;
+        
+        event _IQERowsetEvents_WillMoveEventHandler WillMove;
+        
+        event _IQERowsetEvents_MoveCompleteEventHandler MoveComplete;
     }
 }

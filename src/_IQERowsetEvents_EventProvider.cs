@@ -529,6 +529,29 @@ namespace CRQUERYENGINE
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pCPC;
         }
         /// <summary>
+        /// Unadvises every listed sink and releases the connection point, leaving both fields null
+        /// as Init finds them. Dispose calls it.
+        /// </summary>
+        void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IQERowsetEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        /// <summary>
         /// Calls Finalize directly, then tells the garbage collector not to run the finalizer again
         /// for this instance.
         /// </summary>
