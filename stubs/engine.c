@@ -16,7 +16,6 @@ typedef int32_t HRESULT;
 typedef struct { uint32_t d1; uint16_t d2, d3; uint8_t d4[8]; } GUID;
 typedef struct Unknown { void **vtbl; } Unknown;
 typedef struct { void **vtbl; int32_t refs; } Object; /* how the source and its points begin */
-typedef HRESULT (*QueryInterfaceFn)(Unknown *, const GUID *, void **);
 typedef uint32_t (*RefFn)(Unknown *);
 
 #define S_OK 0
