@@ -320,7 +320,7 @@ namespace CRQUERYENGINE
         void Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object index, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out QESortField ppSortField);
         
         /// <summary>
-        /// sortAscending is marshaled as a 4-byte Win32 BOOL, the default for bool in COM
+        /// sortAscending is marshaled as a 2-byte VARIANT_BOOL, the default for bool in COM
         /// signatures.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
@@ -444,7 +444,7 @@ namespace CRQUERYENGINE
         void UpdateFields([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEFields pNewFields, out QEChangeTypeEnum pFieldChanges);
         
         /// <summary>
-        /// isFromQueryOrUniverse is marshaled as a Win32 BOOL. Its default of false is applied at
+        /// isFromQueryOrUniverse is marshaled as a VARIANT_BOOL. Its default of false is applied at
         /// the call site.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(35)]

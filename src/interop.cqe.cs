@@ -6,7 +6,7 @@ namespace CRQUERYENGINE
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// The TypeLibType flags 64, 128 and 4096 mark the interface as dual, OLE-automation compatible
+    /// The TypeLibType flags 64, 128 and 4096 mark the interface as dual, non-extensible
     /// and dispatchable. Together with ComImport, no method body exists in managed code; every call
     /// goes through COM to the registered engine. The Guid must match the engine's type library
     /// exactly, or casts to this interface fail at run time with E_NOINTERFACE.
