@@ -5,43 +5,6 @@ namespace CRQUERYENGINE
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ComVisible(false) keeps these handler delegates out of COM exports; they exist only for
-    /// managed event subscription.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_ClosedEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEEventStatusEnum status);
-
-    /// <summary>
-    /// Raised after the rowset has moved; the same move kind seen in the preceding WillMove arrives
-    /// here with the outcome in status.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_MoveCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEMoveTypeEnum moveType, [In] QEEventStatusEnum status);
-
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_OpenCompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEEventStatusEnum status);
-
-    /// <summary>
-    /// Progress is reported against maxProgress; the pair carries no other scale, so a percentage
-    /// is Progress * 100 / maxProgress (for example 25 of 200 gives 12).
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_OpenProgressEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] int Progress, [In] int maxProgress, [In] QEEventStatusEnum status);
-
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_WillCloseEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset);
-
-    /// <summary>
-    /// pUseDefault is an out parameter, so a handler must assign it before returning; the value is
-    /// passed back to the engine.
-    /// </summary>
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_WillMoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In] QEMoveTypeEnum moveType, out bool pUseDefault);
-
-    [ComVisible(false)]
-    public delegate void _IQERowsetEvents_WillOpenEventHandler([In, MarshalAs(UnmanagedType.Interface)] QERowset pRowset, [In, MarshalAs(UnmanagedType.Interface)] QEQueryInfo pQueryInfo);
-
-    /// <summary>
     /// Declared as IUnknown-based, so calls go through the vtable in declaration order; reordering
     /// these methods changes which native slot each one calls.
     /// </summary>
