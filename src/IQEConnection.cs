@@ -74,7 +74,7 @@ namespace CRQUERYENGINE
         QERowset OpenRowset([In] [MarshalAs(UnmanagedType.Struct)] object rowsetInfo, [In] [Optional] [DefaultParameterValue(QEOpenRowsetOptionEnum.QEOpenRowset_Default)] QEOpenRowsetOptionEnum openRowsetOptions, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object parameterValueInfo);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(18)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         QEProperties HandleDbLogonUIRequest([In] [MarshalAs(UnmanagedType.Struct)] object requestHandleID, [In] [MarshalAs(UnmanagedType.BStr)] string context, [In] [MarshalAs(UnmanagedType.Interface)] QEProperties pLogonUIProps);
         /// <summary>
@@ -86,7 +86,7 @@ namespace CRQUERYENGINE
         void Resync(out QEChangeTypeEnum pConnectionChanges, out QEChangeTypeEnum pPropertyChanges);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(21)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         QETable MakeTable([In] [MarshalAs(UnmanagedType.BStr)] string pName, [In] [MarshalAs(UnmanagedType.BStr)] string pDesc, [In] [MarshalAs(UnmanagedType.BStr)] string pQualifiedName, [In] [MarshalAs(UnmanagedType.BStr)] string pAlias, [In] QETableTypeEnum tableType, [In] bool IsLinkable);
         /// <summary>
@@ -95,7 +95,7 @@ namespace CRQUERYENGINE
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(24)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool MatchesConnection([In] [MarshalAs(UnmanagedType.Interface)] QEConnection pOtherConnection, [In] [Optional] [DefaultParameterValue(QEMatchConnectionOptionEnum.QEMatchConnection_Default)] QEMatchConnectionOptionEnum matchOptions);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [SpecialName]
@@ -113,7 +113,7 @@ namespace CRQUERYENGINE
         void SetConnectionParameterValues([In] [MarshalAs(UnmanagedType.Interface)] QEParameterValues conParameterValues);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(31)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         QEParameter MakeConnectionParameter([In] [MarshalAs(UnmanagedType.BStr)] string pName, [In] [MarshalAs(UnmanagedType.BStr)] string pDesc, [In] QEParameterDirectionEnum direction, [In] QEValueTypeEnum pDataType, [In] int size, [In] int attributes_, [In] bool nullable, [In] bool multipleVals, [In] bool ranges, [In] [MarshalAs(UnmanagedType.Struct)] object defValue);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -6,12 +6,12 @@ namespace CRQUERYENGINE
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// The TypeLibType flags 64, 128 and 4096 mark the interface as dual, non-extensible
+    /// The TypeLibType flags mark the interface as dual, non-extensible
     /// and dispatchable. Together with ComImport, no method body exists in managed code; every call
     /// goes through COM to the registered engine. The Guid must match the engine's type library
     /// exactly, or casts to this interface fail at run time with E_NOINTERFACE.
     /// </summary>
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B7E86065-329E-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEConnections : IQEBase, System.Collections.IEnumerable
@@ -19,11 +19,11 @@ namespace CRQUERYENGINE
         /// <summary>
         /// DispId -4 is the standard DISPID_NEWENUM slot. The custom marshaler wraps the engine's
         /// IEnumVARIANT as a .NET IEnumerator, so foreach works over the collection. TypeLibFunc
-        /// 0x0001 marks it restricted, which hides it from scripting clients. The marshaler's
+        /// FRestricted marks it restricted, which hides it from scripting clients. The marshaler's
         /// assembly identity must resolve on the running framework, or enumeration throws when
         /// first called.
         /// </summary>
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -50,15 +50,15 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
 
         /// <summary>
-        /// TypeLibFunc 0x0040 marks this member hidden in the type library. It is still callable.
+        /// TypeLibFunc FHidden marks this member hidden in the type library. It is still callable.
         /// </summary>
-        [TypeLibFunc(((short) (0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(4)]
         void RemoveAll();
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("882CF9C1-429B-11D4-BF2A-00609708411E")]
     [ComImport()]
     public interface IQEDatabaseField : IQEField
@@ -85,17 +85,17 @@ namespace CRQUERYENGINE
         /// </summary>
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(101)]
-        [TypeLibFunc(((short) (0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         QEChangeTypeEnum Update([In][MarshalAs (UnmanagedType.Interface)]
             QEDatabaseField pField);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D3820-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEErrors : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -108,7 +108,7 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B7E8607A-329E-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEExplorer : IQEBase
@@ -124,7 +124,7 @@ namespace CRQUERYENGINE
             object dbObject);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B7E8607C-329E-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEExplorerNode : IQEBase
@@ -134,12 +134,12 @@ namespace CRQUERYENGINE
         void RefreshChildNodes();
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D37F3-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEExplorerNodes : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -156,7 +156,7 @@ namespace CRQUERYENGINE
     /// This follows the same layout rule as IQEDatabaseField: the three reserved members come first
     /// so that Parse lands in the native slot after them.
     /// </summary>
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("882CF9C3-429B-11D4-BF2A-00609708411E")]
     [ComImport()]
     public interface IQEExpressionField : IQEField
@@ -182,7 +182,7 @@ namespace CRQUERYENGINE
     /// These three placeholders exist only to occupy vtable positions. Every interface deriving
     /// from IQEField must redeclare them, in this exact order, ahead of its own members.
     /// </summary>
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D37FE-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEField : IQEBase
@@ -200,12 +200,12 @@ namespace CRQUERYENGINE
         void reserved1();
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D37FC-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEFields : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -237,12 +237,12 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("A6C27DA3-7396-11D4-AAC5-00902741F1FC")]
     [ComImport()]
     public interface IQEForeignKeyInfoItems : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -255,7 +255,7 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D3806-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEIndex : IQEBase
@@ -264,19 +264,19 @@ namespace CRQUERYENGINE
         /// The bool return goes across with default interop marshaling for bool, with no explicit
         /// MarshalAs.
         /// </summary>
-        [TypeLibFunc(((short) (0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(6)]
         bool Update([In][MarshalAs (UnmanagedType.Interface)]
             QEIndex pIndex);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D3804-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEIndexes : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -289,12 +289,12 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("62DC80F5-7619-4ADD-BFCD-6BF5A1AF982F")]
     [ComImport()]
     public interface IQELinks : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -317,7 +317,7 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("ED674E11-63E6-4DB6-80F0-057E777F8E1A")]
     [ComImport()]
     public interface IQELocaleChangeResult : IQEBase
@@ -332,19 +332,19 @@ namespace CRQUERYENGINE
             QEConnection pConnection);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("1AAB8B56-0D19-4FF7-9F93-7B1EAE134C21")]
     [ComImport()]
     public interface IQEObjects : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D3802-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEParameter : IQEField
@@ -365,19 +365,19 @@ namespace CRQUERYENGINE
         /// The DispId here is 106, while IQEIndex.Update uses 6. Each interface has its own
         /// dispatch numbering, so the ids are not shared across interfaces.
         /// </summary>
-        [TypeLibFunc(((short) (0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(106)]
         bool Update([In][MarshalAs (UnmanagedType.Interface)]
             QEParameter pParam);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D380C-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEParameterValues : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -425,12 +425,12 @@ namespace CRQUERYENGINE
             object index);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("210D3800-32A9-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEParameters : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -466,12 +466,12 @@ namespace CRQUERYENGINE
             object defValue);
     }
 
-    [TypeLibType (((short) (64 | 128 | 4096)))]
+    [TypeLibType (TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B7E86061-329E-11D4-AAA2-00902741F1FC")]
     [ComImport()]
     public interface IQEProperties : IQEBase, System.Collections.IEnumerable
     {
-        [TypeLibFunc(((short) (0x0001)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs (UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -510,7 +510,7 @@ namespace CRQUERYENGINE
         void FromString([In][MarshalAs (UnmanagedType.BStr)]
             string strVal);
 
-        [TypeLibFunc(((short) (0x0040)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl (MethodImplOptions.InternalCall)]
         [DispId(7)]
         void Flatten([In][MarshalAs (UnmanagedType.BStr)]

@@ -22,11 +22,11 @@ namespace CRQUERYENGINE
     }
     
     /// <summary>
-    /// 4288 is Dual | NonExtensible | Dispatchable. The interface can be reached by vtable and by
+    /// Dual, non-extensible and dispatchable: the interface can be reached by vtable and by
     /// DispId, and declaration order fixes the vtable slots.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B10ED1E0-E0F2-42C0-A0E9-8D33DAB41090")]
     public interface IQESession2 : IQESession
     {
@@ -261,11 +261,11 @@ namespace CRQUERYENGINE
     }
     
     /// <summary>
-    /// Declared as dual, non-extensible and dispatchable (4288). The vtable follows the declared
+    /// Declared as dual, non-extensible and dispatchable. The vtable follows the declared
     /// order after the IQEBase members.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D1467027-9ECD-11D4-AACA-00D0B75DB31F")]
     public interface IQESessionSaver : IQEBase
     {
@@ -293,7 +293,7 @@ namespace CRQUERYENGINE
     /// callers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("210D380A-32A9-11D4-AAA2-00902741F1FC")]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public interface IQESortFields : IQEBase, System.Collections.IEnumerable
@@ -305,7 +305,7 @@ namespace CRQUERYENGINE
         /// work over this collection.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f1" +
             "1d50a3a")]
@@ -346,7 +346,7 @@ namespace CRQUERYENGINE
     /// reordering them shifts every later slot.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("882CF9C5-429B-11D4-BF2A-00609708411E")]
     public interface IQESummaryField : IQEField
     {
@@ -370,7 +370,7 @@ namespace CRQUERYENGINE
     /// mean there are gaps in the slots.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("210D37F9-32A9-11D4-AAA2-00902741F1FC")]
     public interface IQETable : IQEBase
     {
@@ -383,12 +383,12 @@ namespace CRQUERYENGINE
         void Resync([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEParameterValues parameterValues, out QEChangeTypeEnum pTableChanges, out QEChangeTypeEnum pFieldChanges, out QEChangeTypeEnum pParameterChanges, out QEChangeTypeEnum pIndexChanges);
         
         /// <summary>
-        /// TypeLibFunc 64 marks the member hidden. It still works, but object browsers do not list
+        /// TypeLibFunc FHidden marks the member hidden. It still works, but object browsers do not list
         /// it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         QERowset get_Rowset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OptionalAttribute()] object parameterValueInfo);
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
@@ -401,12 +401,12 @@ namespace CRQUERYENGINE
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         IQEField MakeField([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDesc, [System.Runtime.InteropServices.InAttribute()] QEValueTypeEnum pDataType, [System.Runtime.InteropServices.InAttribute()] QEFieldKindEnum pFieldKind, [System.Runtime.InteropServices.InAttribute()] int size, [System.Runtime.InteropServices.InAttribute()] int attributes_);
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         QEParameter MakeParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDesc, [System.Runtime.InteropServices.InAttribute()] QEParameterDirectionEnum direction, [System.Runtime.InteropServices.InAttribute()] QEValueTypeEnum pDataType, [System.Runtime.InteropServices.InAttribute()] int size, [System.Runtime.InteropServices.InAttribute()] int attributes_, [System.Runtime.InteropServices.InAttribute()] bool nullable, [System.Runtime.InteropServices.InAttribute()] bool multipleVals, [System.Runtime.InteropServices.InAttribute()] bool ranges, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object defValue);
         
         /// <summary>
@@ -417,7 +417,7 @@ namespace CRQUERYENGINE
         
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         IQEField MakeFieldWithId([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDesc, [System.Runtime.InteropServices.InAttribute()] QEValueTypeEnum pDataType, [System.Runtime.InteropServices.InAttribute()] QEFieldKindEnum pFieldKind, [System.Runtime.InteropServices.InAttribute()] int size, [System.Runtime.InteropServices.InAttribute()] int attributes_);
         
         [System.Runtime.InteropServices.DispIdAttribute(28)]
@@ -433,14 +433,14 @@ namespace CRQUERYENGINE
         
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         QERowset get_RowsetWithBindingInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vClientInfo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object parameterValueInfo);
         
         [System.Runtime.InteropServices.DispIdAttribute(31)]
         void ChangeConnection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEConnection pConnection);
         
         [System.Runtime.InteropServices.DispIdAttribute(34)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void UpdateFields([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEFields pNewFields, out QEChangeTypeEnum pFieldChanges);
         
         /// <summary>
@@ -449,7 +449,7 @@ namespace CRQUERYENGINE
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(35)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         QERowset get_RowsetWithBindingInfoEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vClientInfo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object parameterValueInfo, [System.Runtime.InteropServices.InAttribute()] bool isFromQueryOrUniverse = false);
     }
     
@@ -458,7 +458,7 @@ namespace CRQUERYENGINE
     /// layout rules.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("D1467025-9ECD-11D4-AACA-00D0B75DB31F")]
     public interface IQESessionLoader : IQEBase
     {

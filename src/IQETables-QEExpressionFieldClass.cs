@@ -2,13 +2,13 @@ namespace CRQUERYENGINE
 {
     
     /// <summary>
-    /// Dispatch-capable dual COM interface, marked non-extensible (type flags 4096 + 128 + 64 =
-    /// 4288). Member order and DispIds must match the type library exactly, because calls go
+    /// Dispatch-capable dual COM interface, marked non-extensible. Member order and DispIds must
+    /// match the type library exactly, because calls go
     /// through the vtable and through IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("210D37F5-32A9-11D4-AAA2-00902741F1FC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IQETables : IQEBase, System.Collections.IEnumerable
     {
         
@@ -18,7 +18,7 @@ namespace CRQUERYENGINE
         /// IEnumerable.GetEnumerator so that calls bind to this COM slot.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -66,7 +66,7 @@ namespace CRQUERYENGINE
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("297B6D26-54CB-48E6-941D-DD077F30D204")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IQETopNInfos : IQEBase, System.Collections.IEnumerable
     {
         
@@ -75,7 +75,7 @@ namespace CRQUERYENGINE
         /// items.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -105,7 +105,7 @@ namespace CRQUERYENGINE
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B7E86076-329E-11D4-AAA2-00902741F1FC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IQETypeMappingItems : IQEBase, System.Collections.IEnumerable
     {
         
@@ -114,7 +114,7 @@ namespace CRQUERYENGINE
         /// inherited from IQEBase.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -148,10 +148,10 @@ namespace CRQUERYENGINE
     }
     
     /// <summary>
-    /// Type flag 16 hides this enum from type-library browsers. The values start at 1, so
+    /// Type flag FHidden hides this enum from type-library browsers. The values start at 1, so
     /// default(QEChildLookupOrderEnum), which is 0, matches no named member.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("E2928211-7ED0-11D4-AAC9-00D0B75DB31F")]
     public enum QEChildLookupOrderEnum
     {
@@ -241,11 +241,11 @@ namespace CRQUERYENGINE
         public virtual extern QERowset OpenRowset([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object rowsetInfo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(QEOpenRowsetOptionEnum.QEOpenRowset_Default)] QEOpenRowsetOptionEnum openRowsetOptions, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object parameterValueInfo);
 
         /// <summary>
-        /// Flag 64 hides this member from browsers. It returns a properties object built from the
+        /// FHidden hides this member from browsers. It returns a properties object built from the
         /// logon UI request that the handle identifies.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern QEProperties HandleDbLogonUIRequest([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object requestHandleID, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string context, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEProperties pLogonUIProps);
@@ -259,11 +259,11 @@ namespace CRQUERYENGINE
         public virtual extern void Resync(out QEChangeTypeEnum pConnectionChanges, out QEChangeTypeEnum pPropertyChanges);
 
         /// <summary>
-        /// Hidden factory method (flag 64). It creates a table object from names and a type without
+        /// Hidden factory method (FHidden). It creates a table object from names and a type without
         /// going through the engine's schema.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern QETable MakeTable([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDesc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pQualifiedName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pAlias, [System.Runtime.InteropServices.InAttribute()] QETableTypeEnum tableType, [System.Runtime.InteropServices.InAttribute()] bool IsLinkable);
@@ -273,7 +273,7 @@ namespace CRQUERYENGINE
         /// baked in at the call site.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool MatchesConnection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEConnection pOtherConnection, [System.Runtime.InteropServices.InAttribute()] QEMatchConnectionOptionEnum matchOptions = CRQUERYENGINE.QEMatchConnectionOptionEnum.QEMatchConnection_Default);
 
@@ -304,7 +304,7 @@ namespace CRQUERYENGINE
         /// type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern QEParameter MakeConnectionParameter([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string pDesc, [System.Runtime.InteropServices.InAttribute()] QEParameterDirectionEnum direction, [System.Runtime.InteropServices.InAttribute()] QEValueTypeEnum pDataType, [System.Runtime.InteropServices.InAttribute()] int size, [System.Runtime.InteropServices.InAttribute()] int attributes_, [System.Runtime.InteropServices.InAttribute()] bool nullable, [System.Runtime.InteropServices.InAttribute()] bool multipleVals, [System.Runtime.InteropServices.InAttribute()] bool ranges, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object defValue);
@@ -368,7 +368,7 @@ namespace CRQUERYENGINE
 
     /// <summary>
     /// COM wrapper for the connection collection. Removal is only offered as RemoveAll, which is
-    /// hidden (flag 64). There is no per-item Remove.
+    /// hidden (FHidden). There is no per-item Remove.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4B653116-1FC1-4C6B-BF4B-907A20D0F629")]
@@ -380,7 +380,7 @@ namespace CRQUERYENGINE
         /// New-enum slot that lets foreach iterate the connections.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -397,7 +397,7 @@ namespace CRQUERYENGINE
         public virtual extern void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEConnection pConnection);
 
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAll();
     }
@@ -442,11 +442,11 @@ namespace CRQUERYENGINE
         public virtual extern void reserved1();
 
         /// <summary>
-        /// Hidden member (flag 64). It returns a QEChangeTypeEnum bit set describing what changed
+        /// Hidden member (FHidden). It returns a QEChangeTypeEnum bit set describing what changed
         /// when taking values from the other field.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(101)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern QEChangeTypeEnum Update([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] QEDatabaseField pField);
     }
@@ -525,7 +525,7 @@ namespace CRQUERYENGINE
     {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]
@@ -612,7 +612,7 @@ namespace CRQUERYENGINE
     {
         
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
             "d50a3a")]

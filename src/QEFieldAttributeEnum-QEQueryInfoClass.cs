@@ -36,7 +36,7 @@ namespace CRQUERYENGINE
 		/// marshaler wraps the returned IEnumVARIANT so that foreach works on this collection.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -57,7 +57,7 @@ namespace CRQUERYENGINE
 	public class QEForeignKeyInfoItemsClass : IQEForeignKeyInfoItems, QEForeignKeyInfoItems, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -70,11 +70,11 @@ namespace CRQUERYENGINE
 	public class QEIndexClass : IQEIndex, QEIndex, IQEPersist
 	{
 		/// <summary>
-		/// TypeLibFunc(0x40) hides this member in type-library browsers without changing how it is
+		/// TypeLibFunc FHidden hides this member in type-library browsers without changing how it is
 		/// called.
 		/// </summary>
 		[DispId(6)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern bool Update([In] [MarshalAs(UnmanagedType.Interface)] QEIndex pIndex);
 	}
 	[Guid("D183B3E2-13D5-4A45-98FB-6C5C43C480D6")]
@@ -83,7 +83,7 @@ namespace CRQUERYENGINE
 	public class QEIndexesClass : IQEIndexes, QEIndexes, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -145,7 +145,7 @@ namespace CRQUERYENGINE
 	public class QELinksClass : IQELinks, QELinks, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -190,7 +190,7 @@ namespace CRQUERYENGINE
 	public class QEObjectsClass : IQEObjects, QEObjects, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 	}
@@ -242,7 +242,7 @@ namespace CRQUERYENGINE
 		[DispId(1610809360)]
 		public virtual extern void reserved1();
 		[DispId(106)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern bool Update([In] [MarshalAs(UnmanagedType.Interface)] QEParameter pParam);
 	}
 
@@ -295,7 +295,7 @@ namespace CRQUERYENGINE
 	public class QEParameterValuesClass : IQEParameterValues, QEParameterValues, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(1)]
@@ -328,7 +328,7 @@ namespace CRQUERYENGINE
 	public class QEParametersClass : IQEParameters, QEParameters, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -348,7 +348,7 @@ namespace CRQUERYENGINE
 	public class QEPropertiesClass : IQEProperties, QEProperties, IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(2)]
@@ -367,7 +367,7 @@ namespace CRQUERYENGINE
 		[DispId(6)]
 		public virtual extern void FromString([In] [MarshalAs(UnmanagedType.BStr)] string strVal);
 		[DispId(7)]
-		[TypeLibFunc(0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void Flatten([In] [MarshalAs(UnmanagedType.BStr)] string parentPropName);
 		[DispId(8)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -28,7 +28,7 @@ namespace CRQUERYENGINE {
         [DispIdAttribute(15)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern QERowset get_Rowset([InAttribute()] [OptionalAttribute()] [MarshalAs(UnmanagedType.Struct)] object parameterValueInfo);
         
@@ -38,12 +38,12 @@ namespace CRQUERYENGINE {
         public virtual extern QETable MakeCopy();
         
         /// <summary>
-        /// Flag 64 hides the member from browsers; size and attributes are raw integers handed to
+        /// FHidden hides the member from browsers; size and attributes are raw integers handed to
         /// the engine as they are.
         /// </summary>
         [DispIdAttribute(17)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IQEField MakeField([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pName, [InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pDesc, [InAttribute()] QEValueTypeEnum pDataType, [InAttribute()] QEFieldKindEnum pFieldKind, [InAttribute()] int size, [InAttribute()] int attributes);
         
@@ -53,7 +53,7 @@ namespace CRQUERYENGINE {
         /// </summary>
         [DispIdAttribute(18)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern QEParameter MakeParameter([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pName, [InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pDesc, [InAttribute()] QEParameterDirectionEnum direction, [InAttribute()] QEValueTypeEnum pDataType, [InAttribute()] int size, [InAttribute()] int attributes, [InAttribute()] bool nullable, [InAttribute()] bool multipleVals, [InAttribute()] bool ranges, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object defValue);
         
@@ -67,7 +67,7 @@ namespace CRQUERYENGINE {
         /// </summary>
         [DispIdAttribute(24)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IQEField MakeFieldWithId([InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pId, [InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pName, [InAttribute()] [MarshalAs(UnmanagedType.BStr)] string pDesc, [InAttribute()] QEValueTypeEnum pDataType, [InAttribute()] QEFieldKindEnum pFieldKind, [InAttribute()] int size, [InAttribute()] int attributes);
         
@@ -87,7 +87,7 @@ namespace CRQUERYENGINE {
         [DispIdAttribute(30)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern QERowset get_RowsetWithBindingInfo([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object vClientInfo, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object parameterValueInfo);
         
@@ -103,7 +103,7 @@ namespace CRQUERYENGINE {
         /// </summary>
         [DispIdAttribute(34)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         public virtual extern void UpdateFields([InAttribute()] [MarshalAs(UnmanagedType.Interface)] QEFields pNewFields, out QEChangeTypeEnum pFieldChanges);
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace CRQUERYENGINE {
         [DispIdAttribute(35)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialNameAttribute()]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern QERowset get_RowsetWithBindingInfoEx([InAttribute()] [MarshalAs(UnmanagedType.Struct)] object vClientInfo, [InAttribute()] [MarshalAs(UnmanagedType.Struct)] object parameterValueInfo, [InAttribute()] [OptionalAttribute()] [DefaultParameterValueAttribute(false)] bool isFromQueryOrUniverse);
         

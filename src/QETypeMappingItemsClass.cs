@@ -19,7 +19,7 @@ namespace CRQUERYENGINE {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         public virtual extern IEnumerator GetEnumerator();
     }
 }
