@@ -125,25 +125,9 @@ namespace CRQUERYENGINE {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            // Interface ID of the outgoing table event interface, built from its 16 raw bytes; the
-            // container must publish a connection point under this ID for the lookup to succeed.
-            System.Guid tempGUID = new System.Guid(new byte[] {
-                        251,
-                        55,
-                        13,
-                        33,
-                        169,
-                        50,
-                        212,
-                        17,
-                        170,
-                        162,
-                        0,
-                        144,
-                        39,
-                        65,
-                        241,
-                        252});
+            // Interface ID of the outgoing table event interface; the container must publish a
+            // connection point under this ID for the lookup to succeed.
+            System.Guid tempGUID = typeof(_IQETableEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
             // Both fields are set only after the lookup returns, so a failed lookup leaves the
             // provider in its unconnected state.
@@ -635,25 +619,9 @@ namespace CRQUERYENGINE {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            // Interface ID of the outgoing connection event interface, given as 16 raw bytes; the
-            // container must publish a connection point with this ID.
-            System.Guid tempGUID = new System.Guid(new byte[] {
-                        105,
-                        96,
-                        232,
-                        183,
-                        158,
-                        50,
-                        212,
-                        17,
-                        170,
-                        162,
-                        0,
-                        144,
-                        39,
-                        65,
-                        241,
-                        252});
+            // Interface ID of the outgoing connection event interface; the container must publish
+            // a connection point with this ID.
+            System.Guid tempGUID = typeof(_IQEConnectionEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
             this.m_ConnectionPoint = tempConnectionPoint;
             // A fresh empty list replaces the null left by the last removal.

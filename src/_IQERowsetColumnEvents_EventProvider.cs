@@ -14,33 +14,15 @@ namespace CRQUERYENGINE
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Builds the Guid from the 16 bytes below, asks the container for that connection point,
-        /// and starts an empty helper list; a failing lookup throws before either field is set.
+        /// Asks the container for the connection point of _IQERowsetColumnEvents and starts an
+        /// empty helper list; a failing lookup throws before either field is set.
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            System.Guid g;
-            byte[] buf = new byte[16];
-            buf[0] = 21;
-            buf[1] = 56;
-            buf[2] = 13;
-            buf[3] = 33;
-            buf[4] = 169;
-            buf[5] = 50;
-            buf[6] = 212;
-            buf[7] = 17;
-            buf[8] = 170;
-            buf[9] = 162;
-            buf[10] = 0;
-            buf[11] = 144;
-            buf[12] = 39;
-            buf[13] = 65;
-            buf[14] = 241;
-            buf[15] = 252;
-            g = new System.Guid(buf);
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint;
+            System.Guid tempGUID = typeof(_IQERowsetColumnEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event _IQERowsetColumnEvents_FetchValueEventHandler FetchValue

@@ -27,37 +27,17 @@ namespace CRQUERYENGINE
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Looks up the connection point for the outgoing interface named by the Guid built below,
-        /// then starts an empty helper list. If FindConnectionPoint fails, an exception is raised
+        /// Looks up the connection point for the outgoing interface _IQERowsetEvents, then starts an
+        /// empty helper list. If FindConnectionPoint fails, an exception is raised
         /// before either field is assigned, so the provider stays unsubscribed and the next add
         /// tries again.
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            System.Guid g;
-            // The Guid(byte[]) constructor reads these 16 bytes in its own field order, so they
-            // must stay exactly as they are to name the same interface.
-            byte[] buf = new byte[16];
-            buf[0] = 16;
-            buf[1] = 56;
-            buf[2] = 13;
-            buf[3] = 33;
-            buf[4] = 169;
-            buf[5] = 50;
-            buf[6] = 212;
-            buf[7] = 17;
-            buf[8] = 170;
-            buf[9] = 162;
-            buf[10] = 0;
-            buf[11] = 144;
-            buf[12] = 39;
-            buf[13] = 65;
-            buf[14] = 241;
-            buf[15] = 252;
-            g = new System.Guid(buf);
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint;
+            System.Guid tempGUID = typeof(_IQERowsetEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
+            m_ConnectionPoint = tempConnectionPoint;
             // A fresh list each time Init runs. Init only runs while m_ConnectionPoint is null,
             // and remove nulls the list at the same moment as the connection point, so no recorded
             // helper is dropped here.
