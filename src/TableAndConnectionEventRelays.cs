@@ -136,7 +136,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for TableChanged.</summary>
+        ///Adds a new event handler for TableChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_TableChanged(_IQETableEvents_TableChangedEventHandler value) {
             _IQETableEvents_SinkHelper tempSinkHelper;
@@ -172,7 +172,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for TableChanged.</summary>
+        ///Removes an event handler for TableChanged.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_TableChanged(_IQETableEvents_TableChangedEventHandler value) {
             int tempNumSinkHelpers;
@@ -232,7 +232,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for FieldChanged.</summary>
+        ///Adds a new event handler for FieldChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_FieldChanged(_IQETableEvents_FieldChangedEventHandler value) {
             _IQETableEvents_SinkHelper tempSinkHelper;
@@ -261,7 +261,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for FieldChanged.</summary>
+        ///Removes an event handler for FieldChanged.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_FieldChanged(_IQETableEvents_FieldChangedEventHandler value) {
             int tempNumSinkHelpers;
@@ -316,7 +316,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for ParameterChanged.</summary>
+        ///Adds a new event handler for ParameterChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_ParameterChanged(_IQETableEvents_ParameterChangedEventHandler value) {
             _IQETableEvents_SinkHelper tempSinkHelper;
@@ -346,7 +346,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for ParameterChanged.</summary>
+        ///Removes an event handler for ParameterChanged.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_ParameterChanged(_IQETableEvents_ParameterChangedEventHandler value) {
             int tempNumSinkHelpers;
@@ -399,7 +399,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for IndexChanged.</summary>
+        ///Adds a new event handler for IndexChanged.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_IndexChanged(_IQETableEvents_IndexChangedEventHandler value) {
             _IQETableEvents_SinkHelper tempSinkHelper;
@@ -425,7 +425,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for IndexChanged.</summary>
+        ///Removes an event handler for IndexChanged.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_IndexChanged(_IQETableEvents_IndexChangedEventHandler value) {
             int tempNumSinkHelpers;
@@ -543,13 +543,13 @@ namespace CRQUERYENGINE {
         public int m_dwCookie;
         
         /// <param name="pConnection">a QEConnection</param>
-        /// <param name="bCancel">a Boolean</param>
-        public void WillConnect(QEConnection pConnection, ref bool bCancel) {
-            // The handler receives bCancel as an out parameter, so it must assign it, and that
+        /// <param name="pUseDefault">a Boolean</param>
+        public void WillConnect(QEConnection pConnection, ref bool pUseDefault) {
+            // The handler receives pUseDefault as an out parameter, so it must assign it, and that
             // value is written back to the engine through the ref. With no handler the engine's
             // value is left as it was passed.
             if ((this.m_WillConnectDelegate != null)) {
-                this.m_WillConnectDelegate(pConnection, out bCancel);
+                this.m_WillConnectDelegate(pConnection, out pUseDefault);
             }
         }
         
@@ -629,7 +629,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for WillConnect.</summary>
+        ///Adds a new event handler for WillConnect.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_WillConnect(_IQEConnectionEvents_WillConnectEventHandler value) {
             _IQEConnectionEvents_SinkHelper tempSinkHelper;
@@ -648,7 +648,7 @@ namespace CRQUERYENGINE {
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempAdviseCookie);
                 tempSinkHelper.m_dwCookie = tempAdviseCookie;
                 // Set after Advise; a WillConnect arriving before this line finds no handler and
-                // leaves bCancel unchanged.
+                // leaves pUseDefault unchanged.
                 tempSinkHelper.m_WillConnectDelegate = value;
                 this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
@@ -658,7 +658,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for WillConnect.</summary>
+        ///Removes an event handler for WillConnect.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_WillConnect(_IQEConnectionEvents_WillConnectEventHandler value) {
             int tempNumSinkHelpers;
@@ -709,7 +709,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for ConnectComplete.</summary>
+        ///Adds a new event handler for ConnectComplete.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_ConnectComplete(_IQEConnectionEvents_ConnectCompleteEventHandler value) {
             _IQEConnectionEvents_SinkHelper tempSinkHelper;
@@ -735,7 +735,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for ConnectComplete.</summary>
+        ///Removes an event handler for ConnectComplete.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_ConnectComplete(_IQEConnectionEvents_ConnectCompleteEventHandler value) {
             int tempNumSinkHelpers;
@@ -787,7 +787,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for WillDisconnect.</summary>
+        ///Adds a new event handler for WillDisconnect.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_WillDisconnect(_IQEConnectionEvents_WillDisconnectEventHandler value) {
             _IQEConnectionEvents_SinkHelper tempSinkHelper;
@@ -811,7 +811,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for WillDisconnect.</summary>
+        ///Removes an event handler for WillDisconnect.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_WillDisconnect(_IQEConnectionEvents_WillDisconnectEventHandler value) {
             int tempNumSinkHelpers;
@@ -861,7 +861,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Adds a new aevent handler for Disconnected.</summary>
+        ///Adds a new event handler for Disconnected.</summary>
         /// <param name="value">the delegate(event handler) to add as an event sink.</param>
         public void add_Disconnected(_IQEConnectionEvents_DisconnectedEventHandler value) {
             _IQEConnectionEvents_SinkHelper tempSinkHelper;
@@ -886,7 +886,7 @@ namespace CRQUERYENGINE {
         }
         
         /// <summary>
-        ///Removes a event handler for Disconnected.</summary>
+        ///Removes an event handler for Disconnected.</summary>
         /// <param name="value">the delegate(event handler) to remove as an event sink.</param>
         public void remove_Disconnected(_IQEConnectionEvents_DisconnectedEventHandler value) {
             int tempNumSinkHelpers;

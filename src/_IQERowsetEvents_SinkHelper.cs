@@ -50,14 +50,14 @@ namespace CRQUERYENGINE {
         }
         
         /// <param name="pRowset">a QERowset</param>
-        /// <param name="lRowsRead">a Int32</param>
-        /// <param name="lProgress">a Int32</param>
+        /// <param name="Progress">a Int32</param>
+        /// <param name="maxProgress">a Int32</param>
         /// <param name="eStatus">a QEEventStatusEnum</param>
-        public void OpenProgress(QERowset pRowset, int lRowsRead, int lProgress, QEEventStatusEnum eStatus) {
+        public void OpenProgress(QERowset pRowset, int Progress, int maxProgress, QEEventStatusEnum eStatus) {
             // Row count and progress values are forwarded exactly as the engine reports them, with
             // no scaling or range checks.
             if ((this.m_OpenProgressDelegate != null)) {
-                this.m_OpenProgressDelegate(pRowset, lRowsRead, lProgress, eStatus);
+                this.m_OpenProgressDelegate(pRowset, Progress, maxProgress, eStatus);
             }
         }
         
@@ -89,13 +89,13 @@ namespace CRQUERYENGINE {
         
         /// <param name="pRowset">a QERowset</param>
         /// <param name="eMoveAction">a QEMoveTypeEnum</param>
-        /// <param name="bCancel">a Boolean</param>
-        public void WillMove(QERowset pRowset, QEMoveTypeEnum eMoveAction, ref bool bCancel) {
-            // The handler receives bCancel as an out parameter and must assign it; that value
+        /// <param name="pUseDefault">a Boolean</param>
+        public void WillMove(QERowset pRowset, QEMoveTypeEnum eMoveAction, ref bool pUseDefault) {
+            // The handler receives pUseDefault as an out parameter and must assign it; that value
             // reaches the engine through the ref. Without a handler the value passed in is left
             // unchanged.
             if ((this.m_WillMoveDelegate != null)) {
-                this.m_WillMoveDelegate(pRowset, eMoveAction, out bCancel);
+                this.m_WillMoveDelegate(pRowset, eMoveAction, out pUseDefault);
             }
         }
         
